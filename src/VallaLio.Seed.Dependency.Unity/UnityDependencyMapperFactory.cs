@@ -1,5 +1,5 @@
 using System.Configuration;
-using Microsoft.Practices.Unity;
+using Unity;
 using Microsoft.Practices.Unity.Configuration;
 
 namespace VallaLio.Seed.Dependency.Unity
