@@ -18,17 +18,17 @@ namespace VallaLio.Seed.Dependency.Unity
 
         private static UnityContainer NewUnityContainer(string scope = null)
         {
-            var myContainer = new UnityContainer();
+            var unityContainer = new UnityContainer();
             var section = ConfigurationManager.GetSection("unity") as UnityConfigurationSection;
             if (section != null)
             {
                 if (scope == null)
-                    section.Configure(myContainer);
+                    section.Configure(unityContainer);
                 else
-                    section.Configure(myContainer, scope);
+                    section.Configure(unityContainer, scope);
             }
 
-            return myContainer;
+            return unityContainer;
         }
     }
 }
